@@ -11,7 +11,7 @@ namespace Base.Controls
             HoverColor = Color.FromArgb(78, 135, 235);
             PressColor = Color.FromArgb(78, 115, 235);
             BackColor = this.NormalColor;
-            FlatAppearance.BorderColor = Color.FromArgb(78, 155, 235);
+            FlatAppearance.BorderColor = NormalColor;
             FlatAppearance.BorderSize = 0;
             FlatStyle = FlatStyle.Flat;
             ForeColor = Color.White;
